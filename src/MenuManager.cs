@@ -1,0 +1,4 @@
+public class MenuManager
+{
+    public bool isPopupOpen;
+}

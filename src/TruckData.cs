@@ -1,0 +1,4 @@
+public class TruckData
+{
+    public bool bought;
+}
