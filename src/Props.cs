@@ -162,7 +162,7 @@ public static class Props
 	public static readonly int[] GD_DRIVER_LEVELUP_XP = { 500, 800, 1280, 2048, 3277, 5000, 6000, 7000, 8000 };
 	
 	public static float MILES_PER_KM = 0.621f;
-	public static float KM_PER_MILES = 1.621f;
+	public static float KM_PER_MILES = 1.609f;
 	public static float GPS_KM_FACTOR = 0.028f; // 28 meters per kilometer of virtual trip line
 	
 	public static float METERS_PER_SPEED = 21.39f;
