@@ -71,11 +71,7 @@ public static class Props
     public const float NTROAD_SPLINE_FIX_DIST_FAR = 30f;
     public const float NTROAD_SPLINE_FIX_DIST_NEAR = 10f;
     public const float NTROAD_GEO_RESOLUTION = 5f;
-    /// <summary>
-    /// Written as a literal equal to ROAD_LAYER (10) rather than derived from it, so changing one
-    /// leaves the other as it is.
-    /// </summary>
-    public const int NTROAD_LAYER_AFTER_FINISHING = 10;
+    public const int NTROAD_LAYER_AFTER_FINISHING = ROAD_LAYER;
 	
 	/// <summary>
 	/// 1536 = (1&lt;&lt;9)|(1&lt;&lt;10), the TERRAIN_LAYER and ROAD_LAYER bits; keep it in step if
