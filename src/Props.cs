@@ -124,11 +124,7 @@ public static class Props
 	public static readonly float GD_JOB_ACCIDENT_COST_PAYMENT_RELATIVE_FACTOR = 0.3f;
 	public static readonly float GD_JOB_FUEL_COST_PER_KM = 0.5f;
 	public static readonly float GD_JOB_SECURE_DRIVING_BONUS = 500f;
-	/// <summary>
-	/// Tied to NTROAD_SPLINE_FIX_DIST_FAR (30), so changing that spline distance also changes this
-	/// speed.
-	/// </summary>
-	public static readonly float GD_JOB_URGENCY_MINSPEED = NTROAD_SPLINE_FIX_DIST_FAR;
+	public static readonly float GD_JOB_URGENCY_MINSPEED = 30f;
 	public static readonly float GD_JOB_URGENCY_MAXSPEED = 50f;
 	public static readonly float GD_JOB_MIN_TIMEBONUS = 100f;
 	public static readonly float GD_JOB_MAX_TIMEBONUS = 1000f;
